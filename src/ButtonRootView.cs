@@ -1,0 +1,7 @@
+using EnumCollections;
+using UnityEngine;
+
+namespace GameBase.UI
+{
+    public class ButtonRootView : MonoBehaviour { public PLAYER_TYPE PlayerType; }
+}

@@ -1,0 +1,8 @@
+namespace GamePlay
+{
+    public class GamePlayManager
+    {
+        public const string SpaceName = "GamePlay";
+        public const string LoserFlagName = "Loser";
+    }
+}

@@ -1,0 +1,4 @@
+namespace EnumCollections
+{
+    public enum PLAYER_TYPE { NONE, PLAYER1, PLAYER2 }
+}

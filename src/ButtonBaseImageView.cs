@@ -51,7 +51,7 @@ namespace GameBase.UI
         }
         public void Reset()
         {
-            image.sprite = Normal;
+            image?.sprite = Normal;
         }
     }
 }

@@ -35,7 +35,7 @@ namespace GameBase.UI
                 image.sprite = Loser;
                 return;
             }
-           image.sprite = Winner;
+            image.sprite = Winner;
         }
         public void ShowLoser()
         {
